@@ -1,5 +1,4 @@
-// Does the host's part that Unity plays: wires the menu's objects, calls Start, then presses
-// each button named on the command line, in order.
+// Plays Unity's part: wires the objects, calls Start, presses each button named in the arguments.
 using System.Reflection;
 using UnityEngine;
 
@@ -10,9 +9,9 @@ class Program {
 		PauseMenuScript menu = new PauseMenuScript();
 		menu.pauseMenuPanel = panel;
 		menu.ButtonHideMenu = new GameObject();
-		typeof(PauseMenuScript).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(menu, null);
+		menu.GetType().GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(menu, null);
 		foreach(string button in buttons){
-			typeof(PauseMenuScript).GetMethod(button).Invoke(menu, null);
+			menu.GetType().GetMethod(button).Invoke(menu, null);
 		}
 	}
 }

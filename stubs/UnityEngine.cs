@@ -1,32 +1,26 @@
-// A plain stand-in for the Unity engine, which is not here: only what the script and the example
-// call. Each call that asks the engine for something prints one line.
+// A plain stand-in for the Unity engine: only what is called. Each call to it prints one line.
 using System;
 
 namespace UnityEngine {
-	public class MonoBehaviour {
-	}
+	public class MonoBehaviour {}
 
 	public class Animator {
 		public bool enabled;
-
 		public void Play(string state){
 			Console.WriteLine("Play " + state);
 		}
 	}
 
 	public class GameObject {
-		private object component;
-
+		object component;
 		public T AddComponent<T>() where T : new(){
 			T added = new T();
 			component = added;
 			return added;
 		}
-
 		public T GetComponent<T>(){
-			return component is T found ? found : default(T);
+			return (T)component;
 		}
-
 		public void SetActive(bool value){
 			Console.WriteLine("SetActive " + value);
 		}
@@ -40,12 +34,10 @@ namespace UnityEngine {
 		public static void LoadLevel(int index){
 			Console.WriteLine("LoadLevel " + index);
 		}
-
 		public static void Quit(){
 			Console.WriteLine("Quit");
 		}
 	}
 }
 
-namespace UnityEngine.SceneManagement {
-}
+namespace UnityEngine.SceneManagement {}
